@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 namespace PBB.RadioFeatures.Consts
-{	[Serializable]
+{
+	[Serializable]
 	public sealed class PhotoSize_Lov
 	{
 		public PhotoSize_Lov(){}

@@ -4,7 +4,7 @@ namespace PBB.RadioFeatures.Consts
 	[Serializable]
 	public sealed class PBBAPNListSet
 	{
-        public const string PBBCarrier = "PBBCarrier";
+		public const string PBBCarrier = "PBBCarrier";
 		public const string PBBMCC = "PBBMCC";
 		public const string PBBMNC = "PBBMNC";
 		public const string PBBAPN = "PBBAPN";
